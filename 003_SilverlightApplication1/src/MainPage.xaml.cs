@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Ink;
+using System.Windows.Threading;
+using System.Threading;
+using System.Windows.Browser;
+
+using Common.DataTypes;
+using SilverlightApplication1.DataTypes;
+
+namespace SilverlightApplication1
+{
+    public partial class Page : UserControl
+    {
+       
+        public List<Book> QueryResult
+        {
+            get     { return lstQueryResult; }
+            set     { lstQueryResult = value; }
+        }
+        
+        /// <summary>
+        /// Starts as an empty list, so QueryResult is non-null until the setter replaces it.
+        /// </summary>
+        List<Book> lstQueryResult = new List<Book>();
+
+        private Dispatcher _mainDispatcher;
+        bool blnAvanced;
+        SilverlightApplication1.DataTypes.DTSearchCriteria advanced;
+        bool showItemInfo = false;
+        int language;
+        String passwordAmazon;
+        bool passwordChanged;
+
+        int totalPages;
+        int actualPage;
+        int totalItems;
+        String searchKeyword;
+        
+        SilverlightApplication1.DataTypes.DTSearchCriteria c;
+        public DataTypes.DTSearchCriteria SearchCriteria
+        {
+            get { return c; }
+            set { c = value; }
+        }
+       
+
+        public Page()
+        {
+            InitializeComponent();
+
+            // Captured here, on the UI thread, so work finished on the search thread can be handed
+            // back to it.
+            _mainDispatcher = MainDispatcher.Current;
+
+            blnAvanced = true;
+            advanced = new DataTypes.DTSearchCriteria();
+            passwordAmazon = "";
+            passwordChanged = false;
+
+            // Must be set before SetLanguage, which applies the chosen language to the page.
+            language = 1;
+            SetLanguage();    
+       
+            txtQuery.TabIndex = 0;
+            icMoreInfoPopUp.Visibility = Visibility.Collapsed;
+            SignInPopUp.Visibility = Visibility.Visible;
+
+            PopPup();
+            this.Show();
+           
+        }
+
+        private void SearcherFnc()
+        {
+            // Any exception from creating or starting the thread is dropped, so a failed search
+            // leaves the page and the previous results unchanged.
+            try
+            {
+                Thread getLINQThread = new Thread(GetLINQResult);
+                // Assigned before Start so the criteria are already in place when the background
+                // thread begins running; assigning afterwards would race with it.
+                SearchCriteria = advanced;
+                getLINQThread.Start();
+            }//try
+            catch (Exception)
+            {
+            }//catch
+        }
+    }// Page class
+
+
+}

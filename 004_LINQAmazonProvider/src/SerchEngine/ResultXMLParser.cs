@@ -1,0 +1,158 @@
+using System;
+using System.Xml;
+using System.IO;
+using System.Collections.Generic;
+using Common.DataTypes;
+
+namespace SerchEngine
+{
+    /// <summary>
+    /// Streams the response XML once, forward only, and builds one Book per item element, filling
+    /// it from the elements whose lower-cased names appear in DicProperties.
+    /// </summary>
+    public class ResultXMLParser
+    {
+        //for each property to fill this dictionary contains 
+        //its ordinalnumber and property name in lower case
+        private Dictionary<string, int> DicProperties;
+        private string _xmlToParse;
+
+        public string XmlToParse
+        {
+            get { return _xmlToParse; }
+            set { _xmlToParse = value; }
+        }
+
+        public ResultXMLParser(string xml)
+        {
+            XmlToParse = xml;
+            // Keys must be lower case because element names are lowered before lookup. The
+            // ordinals are passed to AssignProperty, so each one must match the matching entry in
+            // Item.ItemProperties.
+            DicProperties = new Dictionary<string, int>();
+            DicProperties.Add("asin", 0);
+            DicProperties.Add("detailpageurl", 1);
+            DicProperties.Add("salesrank", 2);
+            DicProperties.Add("smallimage", 3);
+            DicProperties.Add("mediumimage", 4);
+            DicProperties.Add("largeimage", 5);
+            DicProperties.Add("manufacturer", 6);
+            DicProperties.Add("listprice", 8);
+            DicProperties.Add("packagedimensions", 9);
+            DicProperties.Add("label", 10);
+            DicProperties.Add("studio", 11);
+            DicProperties.Add("binding", 12);
+            DicProperties.Add("ean", 13);
+            DicProperties.Add("author", 14);
+            DicProperties.Add("isbn", 15);
+            DicProperties.Add("publicationdate", 16);
+            DicProperties.Add("publisher", 17);
+            DicProperties.Add("releasedate", 18);
+            // Title is added last but keeps ordinal 7; the numbers matter, not the order in which
+            // keys are added.
+            DicProperties.Add("title", 7);
+        }
+
+        public List<Item> Parse()
+        {
+            List<Item> list = new List<Item>();
+            Book currentItem = null;
+            // -1 means no property is open; the next text node is then ignored.
+            int currentProperty = -1;
+            int currentNestedProperty = -1;
+            string nodeName;
+            //object to hold in the innter lists
+            object nestedObject = null;
+
+             // Load the xml reader based in our XML content
+            XmlReader xmlReader = XmlReader.Create(new StringReader(XmlToParse));
+            
+            // Read has not been called yet, so the reader sits on no element at this point.
+            string url = xmlReader.GetAttribute("URL");
+
+            //do the data parsing as needed
+            while (xmlReader.Read())
+            {
+                switch (xmlReader.NodeType)
+                {
+                    case XmlNodeType.Element:
+                        //get the node name
+                        nodeName = xmlReader.Name.ToLower();
+                        //if is new Item
+                        if (nodeName.Equals("item"))
+                        {
+                            currentItem = new Book();
+                            list.Add(currentItem);
+                        }
+                        else
+                        {
+                            // A known name only marks the property. Its value arrives in the
+                            // following text node.
+                            if (DicProperties.ContainsKey(nodeName))
+                            {
+                                currentProperty = DicProperties[nodeName];
+                            }
+                            else
+                            {
+                                // Unknown child elements count only inside a list price. There the
+                                // dictionary indexer throws on a child name that ListPriceData
+                                // does not list.
+                                if (currentProperty == (int)Item.ItemProperties.LISTPRICE)
+                                {
+                                    if (nestedObject == null)
+                                    {
+                                        nestedObject = new ListPriceData();
+                                    }
+                                    currentNestedProperty = ListPriceData.GetPropertiesDictionary()[nodeName];
+                                }
+                            }
+                        }
+                        break;
+                    case XmlNodeType.EndElement:
+                        nodeName = xmlReader.Name.ToLower();
+                        // Only the closing list price element stores the gathered nested object
+                        // and resets every marker. Other closings leave currentProperty for the
+                        // text case to clear.
+                        if (DicProperties.ContainsKey(nodeName))
+                        {
+                            if (currentProperty == (int)Item.ItemProperties.LISTPRICE)
+                            {
+                                currentItem.AssignProperty(currentProperty, nestedObject);
+                                nestedObject = null;
+                                currentNestedProperty = -1;
+                                currentProperty = -1;
+                            }
+                        }
+                        break;
+                    case XmlNodeType.Text:
+                        // The nested check comes first so text inside a list price goes to
+                        // ListPriceData, not to the book.
+                        if (currentNestedProperty != -1)
+                        {
+                            switch (currentProperty)
+                            {
+                                // add cases for the properties that has inner properties
+                                case (int)Item.ItemProperties.LISTPRICE:
+                                    ((ListPriceData)nestedObject).AssignProperty(currentNestedProperty, xmlReader.Value);
+                                    break;
+                            }
+                        }
+                        else if (currentProperty != -1)
+                        {
+                            // If a property element appears before any item element, currentItem
+                            // is still null here and this call throws.
+                            currentItem.AssignProperty(currentProperty, xmlReader.Value);
+                            // Resetting after the first text node means a later text node with no
+                            // new element start is dropped.
+                            currentProperty = -1;
+                        }
+                        break;
+                    default:
+
+                        break;
+                }
+            }
+            return list;
+        }
+    }
+}
