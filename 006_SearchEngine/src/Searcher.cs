@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Common.DataTypes;
-using LINQAmazonProvider;
+using LinqAmazonProvider;
 using System.Windows.Threading;
 
 namespace SearchEngine
@@ -72,7 +72,7 @@ namespace SearchEngine
                 AmazonQuery<Item> query = new AmazonQuery<Item>(provider);
                 IQueryable<Item> items =
                     from book in query
-                        where book.Keyword == SearchEngine.Searcher.searchKeyword
+                        where book.Keywords == SearchEngine.Searcher.searchKeyword
                         select book;               
                 // Enumerating the query is what runs the search, so the waiting happens here on
                 // the background thread and not on the UI thread.

@@ -1,9 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using System.Windows.Browser;
+using System.Web;
 using System.Text;
 using System.Globalization;
+using SerchEngine;
 
 namespace LinqAmazonProvider
 {
@@ -206,7 +207,7 @@ namespace LinqAmazonProvider
                 allDone = new ManualResetEvent(false);
 
                 RestDataAccess da = new RestDataAccess(queryStr + "&ItemPage=" + page);
-                da.RestRequestCompleted += new EventHandler<RestRequestCompletedEventArgs>(da_RestRequestCompleted);
+                da.RestRequestCompleted += new RestDataAccess.RestRequestCompletedHandler(da_RestRequestCompleted);
                 da.PerformRestRequest();
                 allDone.WaitOne();
                 page++;

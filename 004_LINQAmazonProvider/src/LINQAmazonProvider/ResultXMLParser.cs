@@ -9,22 +9,22 @@ using System.Linq;
 namespace LINQAmazonProvider
 {
   /// <summary>
-  /// Parses catalogue result pages into AmazonBookCollection objects and applies the query
+  /// Parses catalogue result pages into CollectionOfAmazonBook objects and applies the query
   /// operations the provider passes in its parameter dictionary.
   /// </summary>
   public static class ResultXMLParser
   {
-    public static AmazonBookCollection ParseXmlQueryResult( string xmlResult )
+    public static CollectionOfAmazonBook ParseXmlQueryResult( string xmlResult )
     {
       // Deserialize the Xml to a type object.
-      AmazonBookCollection books = null;
+      CollectionOfAmazonBook books = null;
       // Any failure while reading or deserializing is swallowed, so a malformed page yields null
       // rather than an exception.
       try
       {
         XmlReader readerXml = XmlReader.Create( new StringReader( xmlResult ) );
-        XmlSerializer sXml = new XmlSerializer( typeof( AmazonBookCollection ) );
-        books = ( AmazonBookCollection )sXml.Deserialize( readerXml );
+        XmlSerializer sXml = new XmlSerializer( typeof( CollectionOfAmazonBook ) );
+        books = ( CollectionOfAmazonBook )sXml.Deserialize( readerXml );
       }
       catch ( Exception )
       { }
@@ -35,7 +35,7 @@ namespace LINQAmazonProvider
     public static int GetTotalPagesQueryResult( string xmlResult )
     {
       // Deserialize the Xml to a type object.
-      AmazonBookCollection books = ParseXmlQueryResult( xmlResult );
+      CollectionOfAmazonBook books = ParseXmlQueryResult( xmlResult );
 
       // Throws NullReferenceException when parsing failed, because ParseXmlQueryResult returns
       // null in that case.
@@ -50,7 +50,7 @@ namespace LINQAmazonProvider
     {
       object result = null;
 
-      AmazonBookCollection books = new AmazonBookCollection();
+      CollectionOfAmazonBook books = new CollectionOfAmazonBook();
       List<Book> bookList = new List<Book>();
 
       string method = parameters[ "Method" ];
@@ -62,7 +62,7 @@ namespace LINQAmazonProvider
           // for the whole query.
           books = ParseXmlQueryResult( page );
           books.Language = parameters["Language"];
-          bookList.AddRange( books.GetBooks() );
+          bookList.AddRange( books.RetrieveBooks() );
         }
 
         // By now books refers to the last parsed page, so "Count" reads the total from that page,
@@ -72,7 +72,7 @@ namespace LINQAmazonProvider
           case "Count":
             // Count reports the catalogue's total result count, which can exceed the books
             // actually fetched.
-            result = books.GetTotalResults();
+            result = books.RetrieveTotalResults();
             break;
 
           case "First":
@@ -310,7 +310,7 @@ namespace LINQAmazonProvider
         case "Ean":
           {
             var res = from book in resultList
-                      select book.Ean;
+                      select book.EuropeanArticleNumber;
             newResult = res.ToList();
             break;
           }
