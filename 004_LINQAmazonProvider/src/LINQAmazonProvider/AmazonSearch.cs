@@ -117,12 +117,15 @@ namespace LinqAmazonProvider
                     result = 10;
                     if (queryParameters.ContainsKey("Take"))
                     {
-                        // With Take=25 and start page 3: 3 + ceil((25-1)/10) - 1 = 5, so pages 3
-                        // to 5 are fetched. This counts Take from the page start and ignores the
-                        // in-page Skip offset.
+                        // Take counts from the in-page Skip offset: with Skip=25 (start page 3,
+                        // offset 5) and Take=25: 3 + ceil((5+25)/10) - 1 = 5, so pages 3 to 5 are
+                        // fetched.
+                        int offset = queryParameters.ContainsKey("Skip")
+                                         ? int.Parse(queryParameters["Skip"], CultureInfo.InvariantCulture)
+                                         : 0;
                         result = startPage +
-                                 (Convert.ToInt32(Math.Ceiling((double.Parse(queryParameters["Take"],
-                                                                             CultureInfo.InvariantCulture) - 1) /
+                                 (Convert.ToInt32(Math.Ceiling((offset + double.Parse(queryParameters["Take"],
+                                                                             CultureInfo.InvariantCulture)) /
                                                                itemsPerPage))) - 1;
                     }
                 }
@@ -145,6 +148,12 @@ namespace LinqAmazonProvider
             // permitted parameters are appended after it.
             StringBuilder sb = new StringBuilder(
                 "http://ecs.amazonaws.com/onca/xml?Service=AWSECommerceService&Operation=ItemSearch&SearchIndex=Books&ResponseGroup=Medium");
+            // The setting AMAZON_ECS_URL, where set, replaces the service's address.
+            string serviceUrl = Environment.GetEnvironmentVariable("AMAZON_ECS_URL");
+            if (!string.IsNullOrEmpty(serviceUrl))
+            {
+                sb.Replace("http://ecs.amazonaws.com/onca/xml", serviceUrl);
+            }
             foreach (KeyValuePair<string, string> parameter in queryParameters)
             {
                 // A parameter is dropped when its key or its value is in the excluded list, so an

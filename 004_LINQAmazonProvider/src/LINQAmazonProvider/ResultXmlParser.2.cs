@@ -260,8 +260,7 @@ namespace LinqAmazonProvider
                 case "Binding":
                     selectResult = currentResult.Select(book => book.Binding).ToList();
                     break;
-                case "Ean":
-                    // The Ean name maps to the EuropeanArticleNumber property.
+                case "EuropeanArticleNumber":
                     selectResult = currentResult.Select(book => book.EuropeanArticleNumber).ToList();
                     break;
                 case "Condition":
