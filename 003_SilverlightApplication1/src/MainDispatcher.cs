@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Threading;
+using LinqToAmazonSilverlightUI;
 
 namespace SilverlightApplication1
 {
@@ -8,7 +9,7 @@ namespace SilverlightApplication1
 		public static Dispatcher Current
 		{
 			// Casts to App, so this throws unless Application.Current is an App.
-			get { return ((App)Application.Current).UiDispatcher; }
+			get { return ((App)Application.Current).UIDispatcher; }
 		}
 	}
 }

@@ -53,8 +53,9 @@ namespace SilverlightApplication1
             InitializeComponent();
 
             // Captured here, on the UI thread, so work finished on the search thread can be handed
-            // back to it.
-            _mainDispatcher = MainDispatcher.Current;
+            // back to it. App stores this same dispatcher for MainDispatcher only after this
+            // constructor returns.
+            _mainDispatcher = this.Dispatcher;
 
             blnAvanced = true;
             advanced = new DataTypes.DTSearchCriteria();

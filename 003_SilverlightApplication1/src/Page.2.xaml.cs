@@ -7,7 +7,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Browser;
 using SilverlightApplication1.DataTypes;
 using Common.DataTypes;
-using Common.Interfaces;
 
 namespace SilverlightApplication1
 {

@@ -10,8 +10,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using Common.DataTypes;
-using LINQAmazon;
-using LINQToAmazon;
+using LinqAmazonProvider;
 using SilverlightApplication1.DataTypes;
 using System.Text.RegularExpressions;
 
@@ -27,6 +26,65 @@ namespace SilverlightApplication1
             
             // Paging is always started as 10 pages and 100 items, whatever query returned.
             InitializePagesInformation(10, 100);
+        }
+
+        /// <summary>
+        /// Started on its own thread by SearcherFnc: runs the search that SearchCriteria describes
+        /// and hands the books to SearchCompleted on the UI thread.
+        /// </summary>
+        private void GetLINQResult()
+        {
+            DTSearchCriteria criteria = SearchCriteria;
+            AmazonProvider provider = new AmazonProvider();
+            provider.AmazonKey = passwordAmazon;
+            provider.ResultLanguage = (language == (int)TextLanguage.languages.spanish) ? "espaniol" : "english";
+            IQueryable<Book> query = new AmazonQuery<Book>(provider);
+
+            if (criteria.isAdvanced)
+            {
+                // AmazonSearch sends no parameter whose value is empty or 0, so an empty text, no
+                // category or a price of 0 filters nothing.
+                string category = criteria.category.ToString();
+                query = query.Where(book => book.Author == criteria.author && book.Publisher == criteria.publisher
+                                            && book.Title == criteria.title && book.Keywords == criteria.keywords
+                                            && book.Category == category && book.Condition == criteria.condition
+                                            && book.ListPrice.Amount >= criteria.minPrice
+                                            && book.ListPrice.Amount <= criteria.maxPrice);
+                // Each OrderBy adds the next sort order of the service: first, second, third.
+                query = SortBy(query, criteria.sortBy.isSortConditionSelected, criteria.sortBy.firstSortCondition);
+                query = SortBy(query, criteria.sortBy.isSecondConditionSelected, criteria.sortBy.secondSortCondition);
+                query = SortBy(query, criteria.sortBy.isThirdConditionSelected, criteria.sortBy.thirdSortCondition);
+            }
+            else
+            {
+                query = query.Where(book => book.Keywords == criteria.mainKeywords);
+            }
+
+            List<Book> books = query.ToList();
+            _mainDispatcher.BeginInvoke(() => SearchCompleted(books));
+        }
+
+        /// <summary>
+        /// Sorts by the sort code of DTSearchCriteria: list price ascending or descending,
+        /// publication date, or title.
+        /// </summary>
+        private static IQueryable<Book> SortBy(IQueryable<Book> query, bool selected, int sortCondition)
+        {
+            if (!selected)
+            {
+                return query;
+            }
+            switch (sortCondition)
+            {
+                case DTSearchCriteria.LST_PRICE_ASC:
+                    return query.OrderBy("ListPrice", false);
+                case DTSearchCriteria.LST_PRICE_DSC:
+                    return query.OrderBy("ListPrice", true);
+                case DTSearchCriteria.PUB_DATE:
+                    return query.OrderBy("PublicationDate", false);
+                default:
+                    return query.OrderBy("Title", false);
+            }
         }
 
         private void Search_Click(object sender, EventArgs args)
@@ -136,9 +194,9 @@ namespace SilverlightApplication1
                     }
 
                     int.TryParse(uctrlAdvSearch.txtSortThird.Tag.ToString(), out value);
-                    advanced.sortBy.isSecondConditionSelected = (value == 0 ? false : true);
+                    advanced.sortBy.isThirdConditionSelected = (value == 0 ? false : true);
 
-                    if (advanced.sortBy.isSecondConditionSelected)
+                    if (advanced.sortBy.isThirdConditionSelected)
                     {
                         if (value == 1)
                         {
@@ -217,8 +275,10 @@ namespace SilverlightApplication1
             }
         }
 
+        // Runs when the closing animation of the pop-up (sign-in or item information) ends.
         private void CloseItemInformation(object sender, EventArgs args)
         {
+            Close();
         }
 
         private void btnBooksToBigger(object sender, EventArgs args)
@@ -420,13 +480,12 @@ namespace SilverlightApplication1
             advanced.publisher = txtPublisher.Text.Trim();
             advanced.title = txtTitle.Text.Trim();
             
-            // The condition is stored as three flags, one per checkbox in the order Used,
-            // Collectible, Refurbished. For example, Used plus Refurbished gives "101".
-            // loadOptions compares against words instead, so these flags do not restore the
-            // checkboxes.
-            string cond = (chkUsed.IsChecked.Value)?"1":"0";
-            cond += (chkCollectible.IsChecked.Value) ? "1" : "0";
-            cond += (chkRefurbished.IsChecked.Value) ? "1" : "0";
+            // The condition is stored as the word that loadOptions and the search read: the first
+            // checked box in the order Used, Collectible, Refurbished, or New when none is.
+            string cond = (chkUsed.IsChecked.Value) ? DTSearchCriteria.COND_USED
+                        : (chkCollectible.IsChecked.Value) ? DTSearchCriteria.COND_COLLECTIBLE
+                        : (chkRefurbished.IsChecked.Value) ? DTSearchCriteria.COND_REFURBISHED
+                        : DTSearchCriteria.COND_NEW;
             
             advanced.condition = cond;
             advanced.keywords = txtKeyword.Text.Trim();

@@ -4,6 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
+using SilverlightApplication1;
 
 namespace LinqToAmazonSilverlightUI
 {

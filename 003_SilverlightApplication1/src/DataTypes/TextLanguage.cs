@@ -15,6 +15,15 @@ namespace SilverlightApplication1.DataTypes
     public class TextLanguage
     {
         /// <summary>
+        /// The language codes that GetText takes.
+        /// </summary>
+        public enum languages
+        {
+            english = 1,
+            spanish = 2
+        }
+
+        /// <summary>
         /// Members are numbered from 0 in declaration order, so inserting one mid-list renumbers
         /// every later member. Add new ones at the end if the numeric values are stored or compared
         /// anywhere.
