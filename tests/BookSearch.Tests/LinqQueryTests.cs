@@ -111,9 +111,10 @@ namespace BookSearch.Tests
         }
 
         [Fact]
-        public void UnsupportedSortKeyThrows()
+        public void UnsupportedSortKeyOrMethodThrows()
         {
             Assert.Throws<NotSupportedException>(() => Classics().OrderBy(book => book.Author).ToList());
+            Assert.Throws<NotSupportedException>(() => query.Where(book => book.Title.StartsWith("Harry")).ToList());
         }
 
         [Fact]
