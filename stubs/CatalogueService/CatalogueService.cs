@@ -45,8 +45,10 @@ namespace CatalogueService
         private static XElement ItemSearch(XElement catalogue, IQueryCollection query)
         {
             string condition = (string)query["Condition"] ?? "New";
+            // The reply echoes the request: its condition and the search parameters sent.
             XElement request = new XElement(Ns + "Request", new XElement(Ns + "IsValid", "True"),
-                new XElement(Ns + "ItemSearchRequest", new XElement(Ns + "Condition", condition)));
+                new XElement(Ns + "ItemSearchRequest", new XElement(Ns + "Condition", condition),
+                    SearchParameters.Where(query.ContainsKey).Select(name => new XElement(Ns + name, (string)query[name]))));
             XElement items = new XElement(Ns + "Items", request);
             if (!SearchParameters.Any(query.ContainsKey))
             {

@@ -26,7 +26,8 @@ namespace BookSearch.Tests
     }
 
     /// <summary>
-    /// AmazonSearch keeps its state in static fields, so the tests that search run one at a time.
+    /// The tests that search share the setting AMAZON_ECS_URL, which some of them point elsewhere
+    /// for a while, so they run one at a time.
     /// </summary>
     [CollectionDefinition("Catalogue")]
     public class CatalogueCollection : ICollectionFixture<CatalogueFixture>

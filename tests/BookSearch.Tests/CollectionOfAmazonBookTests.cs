@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -49,6 +50,13 @@ namespace BookSearch.Tests
             Assert.Equal(450, book.OfferSummary.LowestUsedPrice.Amount);
             Assert.Null(book.OfferSummary.LowestNewPrice);
             Assert.Equal(3, book.OfferSummary.TotalUsed);
+        }
+
+        [Fact]
+        public void OlderParserThrowsOnAPageItCannotRead()
+        {
+            Dictionary<string, string> parameters = new Dictionary<string, string> {{"Method", null}, {"Language", "english"}};
+            Assert.Throws<InvalidOperationException>(() => LINQAmazonProvider.ResultXMLParser.GetQueryResult(new List<string> {Reply.Substring(0, 90)}, parameters));
         }
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
 using Common.DataTypes;
 using LinqAmazonProvider;
 using Xunit;
@@ -35,6 +37,8 @@ namespace BookSearch.Tests
             List<Book> dickens = query.Where(book => book.Author.Contains("Dickens")).ToList();
             Assert.Equal(4, dickens.Count);
             Assert.All(dickens, book => Assert.Equal("Charles Dickens", book.Author));
+
+            Assert.Empty(Classics().Where(book => book.Author == "J.K. Rowling").ToList());
         }
 
         [Fact]
@@ -44,6 +48,12 @@ namespace BookSearch.Tests
             List<string> titles = query.Where(book => book.Keywords == "classics" && book.ListPrice.Amount >= 1700 && book.ListPrice.Amount < 1800)
                 .Select(book => book.Title).ToList();
             Assert.Equal(new[] {"Crime and Punishment", "The Odyssey"}, titles.OrderBy(t => t));
+
+            // The older visitor moves strict bounds held in variables the same way.
+            int floor = 1699, ceiling = 1800;
+            Dictionary<string, string> older = new LINQAmazonProvider.AmazonExpressionVisitor()
+                .ProcessExpression(query.Where(book => book.ListPrice.Amount > floor && book.ListPrice.Amount < ceiling).Expression);
+            Assert.Equal(("1700", "1799"), (older["MinimumPrice"], older["MaximumPrice"]));
         }
 
         [Fact]
@@ -99,6 +109,7 @@ namespace BookSearch.Tests
             Assert.Equal("Harry Potter and the Chamber of Secrets", potter.First().Title);
             Assert.Equal("Harry Potter and the Sorcerer's Stone", potter.Last().Title);
             Assert.Equal(21, Classics().Count());
+            Assert.Equal(4, Classics().Count(book => book.Author == "Charles Dickens"));
         }
 
         [Fact]
@@ -115,6 +126,22 @@ namespace BookSearch.Tests
         {
             Assert.Throws<NotSupportedException>(() => Classics().OrderBy(book => book.Author).ToList());
             Assert.Throws<NotSupportedException>(() => query.Where(book => book.Title.StartsWith("Harry")).ToList());
+        }
+
+        [Fact]
+        public void ErrorStatusOfTheServiceThrowsFromTheQuery()
+        {
+            string url = Environment.GetEnvironmentVariable("AMAZON_ECS_URL");
+            Environment.SetEnvironmentVariable("AMAZON_ECS_URL", url.Replace("/onca/xml", "/missing"));
+            try
+            {
+                Task<List<Book>> search = Task.Run(() => Classics().ToList());
+                Assert.Throws<WebException>(() => search.WaitAsync(TimeSpan.FromSeconds(30)).GetAwaiter().GetResult());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("AMAZON_ECS_URL", url);
+            }
         }
 
         [Fact]

@@ -208,7 +208,7 @@ namespace LinqAmazonProvider
                 }
                 else if (expression.Right.NodeType == ExpressionType.MemberAccess)
                 {
-                    _searchParameters.Add(key, GetMemberValue((MemberExpression)expression.Right).ToString());
+                    _searchParameters.Add(key, ((int)GetMemberValue((MemberExpression)expression.Right) - 1).ToString(CultureInfo.InvariantCulture));
                 }
                 else
                 {
@@ -255,7 +255,7 @@ namespace LinqAmazonProvider
                 }
                 else if (expression.Right.NodeType == ExpressionType.MemberAccess)
                 {
-                    _searchParameters.Add(key, GetMemberValue((MemberExpression)expression.Right).ToString());
+                    _searchParameters.Add(key, ((int)GetMemberValue((MemberExpression)expression.Right) + 1).ToString(CultureInfo.InvariantCulture));
                 }
                 else
                 {
@@ -273,6 +273,7 @@ namespace LinqAmazonProvider
                     case "Where":
 
                         VisitExpression(((UnaryExpression)expression.Arguments[1]).Operand);
+                        VisitExpression(expression.Arguments[0]);
                         break;
                     case "OrderBy":
                     case "ThenBy":
@@ -297,6 +298,11 @@ namespace LinqAmazonProvider
                         // Only one of Count, First or Last is kept; an outer call overwrites an
                         // inner one.
                         _searchParameters["Method"] = expression.Method.Name;
+                        // A predicate, as in Count(book => ...), filters like a Where.
+                        if (expression.Arguments.Count > 1)
+                        {
+                            VisitExpression(((UnaryExpression)expression.Arguments[1]).Operand);
+                        }
                         VisitExpression(expression.Arguments[0]);
                         break;
                     case "Skip":

@@ -204,7 +204,7 @@ namespace LINQAmazonProvider
                 }
                 else if (expression.Right.NodeType == ExpressionType.MemberAccess)
                 {
-                    _searchParameters.Add(key, GetMemberValue((MemberExpression)expression.Right).ToString());
+                    _searchParameters.Add(key, ((int)GetMemberValue((MemberExpression)expression.Right) - 1).ToString());
                 }
                 else
                 {
@@ -246,7 +246,7 @@ namespace LINQAmazonProvider
                 }
                 else if (expression.Right.NodeType == ExpressionType.MemberAccess)
                 {
-                    _searchParameters.Add(key, GetMemberValue((MemberExpression)expression.Right).ToString());
+                    _searchParameters.Add(key, ((int)GetMemberValue((MemberExpression)expression.Right) + 1).ToString());
                 }
                 else
                 {
@@ -260,6 +260,7 @@ namespace LINQAmazonProvider
             if (expression.Method.DeclaringType == typeof(Queryable) && expression.Method.Name == "Where")
 			{	
                 VisitExpression((expression.Arguments[1] as UnaryExpression).Operand);
+                VisitExpression(expression.Arguments[0]);
             }//Где
             else if (expression.Method.DeclaringType == typeof(Queryable) && (expression.Method.Name == "OrderBy" || expression.Method.Name == "ThenBy"))
 			{
@@ -277,16 +278,22 @@ namespace LINQAmazonProvider
             else if (expression.Method.DeclaringType == typeof(Queryable) && expression.Method.Name == "Count")
             {
 				_searchParameters["Method"]="Count";
+                if (expression.Arguments.Count > 1)
+                    VisitExpression((expression.Arguments[1] as UnaryExpression).Operand);
                 VisitExpression((expression.Arguments[0]));
             }
 			else if (expression.Method.DeclaringType == typeof(Queryable) && expression.Method.Name == "First")
             {
                 _searchParameters["Method"]="First";
+                if (expression.Arguments.Count > 1)
+                    VisitExpression((expression.Arguments[1] as UnaryExpression).Operand);
                 VisitExpression((expression.Arguments[0]));
             }
 			else if (expression.Method.DeclaringType == typeof(Queryable) && expression.Method.Name == "Last")
             {
                 _searchParameters["Method"]="Last";
+                if (expression.Arguments.Count > 1)
+                    VisitExpression((expression.Arguments[1] as UnaryExpression).Operand);
                 VisitExpression((expression.Arguments[0]));
             }
 			else if (expression.Method.DeclaringType == typeof(Queryable) && expression.Method.Name == "Skip")

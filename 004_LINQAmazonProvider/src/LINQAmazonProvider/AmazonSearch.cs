@@ -38,7 +38,7 @@ namespace LinqAmazonProvider
         /// <summary>
         /// The result of the query in the Amazon.com web service.
         /// </summary>
-        private static List<string> ListResult;
+        private List<string> ListResult;
 
         /// <summary>
         /// Parameter keys and values that are not sent in the query string.
@@ -51,22 +51,27 @@ namespace LinqAmazonProvider
         /// Handle an event. The program resumes threads waiting on the handle as
         /// if it has received a signal
         /// </summary>
-        private static ManualResetEvent allDone;
+        private ManualResetEvent allDone;
 
         /// <summary>
         /// Indicates if is the FirstResult.
         /// </summary>
-        private static bool firstResult;
+        private bool firstResult;
 
         /// <summary>
         /// The start page in query.
         /// </summary>
-        private static int startPage;
+        private int startPage;
 
         /// <summary>
         /// The final page in query.
         /// </summary>
-        private static int finalPage;
+        private int finalPage;
+
+        /// <summary>
+        /// The error of the failed request, if one failed.
+        /// </summary>
+        private Exception requestError;
         #endregion
 
 
@@ -94,7 +99,7 @@ namespace LinqAmazonProvider
             else
             {
                 // The start page must be computed before the final page, because the final page is
-                // derived from the static startPage.
+                // derived from startPage.
                 if (pageType == PageLimits.START_PAGE)
                 {
                     result = 1;
@@ -196,12 +201,13 @@ namespace LinqAmazonProvider
         /// </returns>
         public ICollection<string> PerformWebServiceSearch(Dictionary<string, string> parameters)
         {
-            // The result list, page limits and first-result flag are static, so each call resets
-            // them, and two overlapping searches would overwrite each other's state.
+            // The result list, page limits and flags belong to this instance; each call resets
+            // them.
             ListResult = new List<string>();
             startPage = CalcultePagesLimits(parameters, PageLimits.START_PAGE);
             finalPage = CalcultePagesLimits(parameters, PageLimits.FINAL_PAGE);
             firstResult = true;
+            requestError = null;
 
             int page = startPage;
             string queryStr = CreateQueryString(parameters);
@@ -219,6 +225,12 @@ namespace LinqAmazonProvider
                 da.RestRequestCompleted += new RestDataAccess.RestRequestCompletedHandler(da_RestRequestCompleted);
                 da.PerformRestRequest();
                 allDone.WaitOne();
+                allDone.Close();
+                // A request that failed ends the search with its error, on the caller's thread.
+                if (requestError != null)
+                {
+                    throw requestError;
+                }
                 page++;
             }
             // allDone is still null when startPage exceeds finalPage and no request was made.
@@ -238,10 +250,14 @@ namespace LinqAmazonProvider
         /// <param name="e">
         /// The event parameter.
         /// </param>
-        private static void da_RestRequestCompleted(object sender, RestRequestCompletedEventArgs e)
+        private void da_RestRequestCompleted(object sender, RestRequestCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                requestError = e.Error;
+            }
             // Only the first reply carries the page count used to cap the loop.
-            if (firstResult)
+            else if (firstResult)
             {
                 int totalPages = ResultXmlParser.GetTotalPagesQueryResult(e.Result);
                 if (totalPages < finalPage)

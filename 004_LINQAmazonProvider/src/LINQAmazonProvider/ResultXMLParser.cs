@@ -18,8 +18,7 @@ namespace LINQAmazonProvider
     {
       // Deserialize the Xml to a type object.
       CollectionOfAmazonBook books = null;
-      // Any failure while reading or deserializing is swallowed, so a malformed page yields null
-      // rather than an exception.
+      // Any failure while reading or deserializing reaches the caller.
       try
       {
         XmlReader readerXml = XmlReader.Create( new StringReader( xmlResult ) );
@@ -27,7 +26,9 @@ namespace LINQAmazonProvider
         books = ( CollectionOfAmazonBook )sXml.Deserialize( readerXml );
       }
       catch ( Exception )
-      { }
+      {
+        throw;
+      }
 
       return books;
     }
@@ -37,14 +38,13 @@ namespace LINQAmazonProvider
       // Deserialize the Xml to a type object.
       CollectionOfAmazonBook books = ParseXmlQueryResult( xmlResult );
 
-      // Throws NullReferenceException when parsing failed, because ParseXmlQueryResult returns
-      // null in that case.
+      // Throws the parse error when the page cannot be read.
       return books.ResultData.TotalPages;
     }
     
     /// <summary>
     /// Expects "Method" and "Language" keys in parameters; a missing one throws
-    /// KeyNotFoundException. Any later failure is caught and the method returns null.
+    /// KeyNotFoundException. Any later failure, such as an unreadable page, reaches the caller.
     /// </summary>
     public static object GetQueryResult( List<string> serializedObj, Dictionary<string, string> parameters )
     {
@@ -58,8 +58,6 @@ namespace LINQAmazonProvider
       {
         foreach( string page in serializedObj )
         {
-          // A null page makes the next line throw, which the outer catch turns into a null result
-          // for the whole query.
           books = ParseXmlQueryResult( page );
           books.Language = parameters["Language"];
           bookList.AddRange( books.RetrieveBooks() );
@@ -124,8 +122,10 @@ namespace LINQAmazonProvider
             }
         }
       }
-      catch ( Exception e )
-      { }
+      catch ( Exception )
+      {
+        throw;
+      }
 
       return result;
     }

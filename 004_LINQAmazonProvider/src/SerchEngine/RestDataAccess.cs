@@ -41,13 +41,21 @@ namespace SerchEngine
             // The cast assumes WebRequest.Create produced an HttpWebRequest, which holds for http
             // and https addresses. For other schemes request is null here.
             HttpWebRequest request = ar.AsyncState as HttpWebRequest;
-            // Errors from the response surface here, on the callback thread, and no event is
-            // raised.
-            WebResponse response = request.EndGetResponse(ar);
-            Stream outputStream = response.GetResponseStream();
-            using (StreamReader reader = new StreamReader(outputStream))
+            // An error status or a failed connection is handed to the handlers in the event's
+            // Error, since nothing catches it on the callback thread.
+            try
             {
-                _result = reader.ReadToEnd();
+                WebResponse response = request.EndGetResponse(ar);
+                Stream outputStream = response.GetResponseStream();
+                using (StreamReader reader = new StreamReader(outputStream))
+                {
+                    _result = reader.ReadToEnd();
+                }
+            }
+            catch (Exception ex)
+            {
+                OnRestRequestCompleted(new RestRequestCompletedEventArgs(ex));
+                return;
             }
             OnRestRequestCompleted(new RestRequestCompletedEventArgs(_result));
         }

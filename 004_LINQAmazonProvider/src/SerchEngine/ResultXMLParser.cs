@@ -139,9 +139,12 @@ namespace SerchEngine
                         }
                         else if (currentProperty != -1)
                         {
-                            // If a property element appears before any item element, currentItem
-                            // is still null here and this call throws.
-                            currentItem.AssignProperty(currentProperty, xmlReader.Value);
+                            // A property element before any item element, as in the echoed
+                            // request, belongs to no book.
+                            if (currentItem != null)
+                            {
+                                currentItem.AssignProperty(currentProperty, xmlReader.Value);
+                            }
                             // Resetting after the first text node means a later text node with no
                             // new element start is dropped.
                             currentProperty = -1;
