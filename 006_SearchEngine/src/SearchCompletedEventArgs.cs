@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 using Common.DataTypes;
@@ -8,6 +9,7 @@ namespace SearchEngine
     public class SearchCompletedEventArgs
     {
         private List<Item> _result = new List<Item>();
+        private Exception _error;
         public SearchCompletedEventArgs(
             List<Item> result)
         {            
@@ -15,6 +17,20 @@ namespace SearchEngine
             // list to handlers.
             _result = result;           
         }        
+
+        public SearchCompletedEventArgs(
+            Exception error)
+        {
+            _error = error;
+        }
+
+        /// <summary>
+        /// Null unless the search failed; Result is then empty.
+        /// </summary>
+        public Exception Error
+        {
+            get { return _error; }
+        }
 
         public List<Item> Result
         {

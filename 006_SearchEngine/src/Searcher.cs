@@ -31,11 +31,6 @@ namespace SearchEngine
 
         #region Members Declarations & Constructors
         private Dispatcher _mainDispatcher;
-        /// <summary>
-        /// Static, so one value is shared by every Searcher instance, and the worker reads it when
-        /// the query runs.
-        /// </summary>
-        private static string searchKeyword;
         public Searcher(Dispatcher mainDispatcher)
         {
             _mainDispatcher = mainDispatcher;
@@ -48,10 +43,8 @@ namespace SearchEngine
         {
             try
             {
-                System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(GetLINQResult));
-                // Set before Start so the worker thread reads this keyword when it builds its
-                // query.
-                SearchEngine.Searcher.searchKeyword = keyword;
+                // Each worker is handed its own keyword, so a later search cannot change it.
+                System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(delegate { GetLINQResult(keyword); }));
                 thread.Start();
             }
             catch (Exception ex)
@@ -63,7 +56,7 @@ namespace SearchEngine
 
         #region Searching Functions
 
-        private void GetLINQResult()
+        private void GetLINQResult(string searchKeyword)
         {
             try
             {              
@@ -72,7 +65,7 @@ namespace SearchEngine
                 AmazonQuery<Item> query = new AmazonQuery<Item>(provider);
                 IQueryable<Item> items =
                     from book in query
-                        where book.Keywords == SearchEngine.Searcher.searchKeyword
+                        where book.Keywords == searchKeyword
                         select book;               
                 // Enumerating the query is what runs the search, so the waiting happens here on
                 // the background thread and not on the UI thread.
@@ -86,7 +79,9 @@ namespace SearchEngine
             }
             catch (Exception exp)
             {
-                throw exp;
+                // A failed search also ends in SearchCompleted, with the error in place of a
+                // result.
+                _mainDispatcher.BeginInvoke(new Action(delegate {this.OnSearchCompleted(new SearchCompletedEventArgs(exp));}));
             }
         }
 
