@@ -291,6 +291,13 @@ namespace SilverlightApplication1
                     txtSortSecond.Text = "";
                     lstSortSecond.SelectedIndex = -1;
                 }
+                // Likewise the third box is cleared when it holds the new first criterion.
+                if ((int)txtSortFirst.Tag == (int)txtSortThird.Tag)
+                {
+                    txtSortThird.Tag = 0;
+                    txtSortThird.Text = "";
+                    lstSortThird.SelectedIndex = -1;
+                }
                 //at this moment second sort is not chosen
 
             }//if the user removed the sort
@@ -696,12 +703,15 @@ namespace SilverlightApplication1
             rbtnCndRefurbished.IsChecked = false;
             txtFilCategory.Tag = 0;
             txtFilCategory.Text = "";
+            // The lists forget their choice too, so picking the same entry again fills the box.
+            lstItems.SelectedIndex = -1;
             txtFilMaxPrice.Text = "";
             txtFilMinPrice.Text = "";
             // Clearing the sort texts raises the TextChanged handlers, which re-disable the second
             // and third criteria and hide the price order buttons.
             txtSortFirst.Tag = 0;
             txtSortFirst.Text = "";
+            lstSortFirst.SelectedIndex = -1;
             txtSortSecond.Tag = 0;
             txtSortSecond.Text = "";
             txtSortThird.Tag = 0;

@@ -24,8 +24,9 @@ namespace SilverlightApplication1
             lstResult.Visibility = Visibility.Visible;
             hlnkAdvSearch.Foreground = new SolidColorBrush(Colors.Black);
             
-            // Paging is always started as 10 pages and 100 items, whatever query returned.
-            InitializePagesInformation(10, 100);
+            // Paging follows the books the query returned, ten to a page.
+            int count = query.Count();
+            InitializePagesInformation((count + 9) / 10, count);
         }
 
         /// <summary>
@@ -60,7 +61,18 @@ namespace SilverlightApplication1
                 query = query.Where(book => book.Keywords == criteria.mainKeywords);
             }
 
-            List<Book> books = query.ToList();
+            List<Book> books;
+            try
+            {
+                books = query.ToList();
+            }
+            catch (Exception ex)
+            {
+                // A failed search is thrown again on the UI thread, where the application's
+                // UnhandledException handler reports it.
+                _mainDispatcher.BeginInvoke(() => { throw ex; });
+                return;
+            }
             _mainDispatcher.BeginInvoke(() => SearchCompleted(books));
         }
 
