@@ -50,13 +50,20 @@ namespace LinqToAmazonSilverlightUI
                 e.Handled = true;
                 // Message and stack trace are joined with no separator.
                 string errorMsg = e.ExceptionObject.Message + e.ExceptionObject.StackTrace;
-                // Double quotes and CRLF breaks are replaced so the text can sit inside the
-                // JavaScript string literal built below without ending it early.
-                errorMsg = errorMsg.Replace('"', '\'').Replace("\r\n", "\\n");
+                // Backslashes, double quotes and line breaks are replaced so the text can sit inside
+                // the JavaScript string literal built below without ending it early.
+                errorMsg = errorMsg.Replace("\\", "\\\\").Replace('"', '\'').Replace("\r\n", "\\n").Replace("\n", "\\n").Replace("\r", "\\n");
 
                 // Eval throws a script error in the hosting page, so the error surfaces in the
-                // browser rather than in Silverlight.
-                System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight 2 Application " + errorMsg + "\");");
+                // browser rather than in Silverlight. That script error comes back from Eval as an
+                // exception, which is dropped so the application keeps running.
+                try
+                {
+                    System.Windows.Browser.HtmlPage.Window.Eval("throw new Error(\"Unhandled Error in Silverlight 2 Application " + errorMsg + "\");");
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
