@@ -233,11 +233,6 @@ namespace LinqAmazonProvider
                 }
                 page++;
             }
-            // allDone is still null when startPage exceeds finalPage and no request was made.
-            if (allDone != null)
-            {
-                allDone.Close();
-            }
             return ListResult;
         }
 
