@@ -364,7 +364,7 @@ namespace LinqAmazonProvider
             // query time.
             var expression = Expression.Lambda(memberExpression);
 
-            Delegate fn = ((LambdaExpression)expression).Compile();
+            Delegate fn = expression.Compile();
             if (memberExpression == null) throw new ArgumentNullException("memberExpression");
             return fn.DynamicInvoke(null);
         }

@@ -87,7 +87,7 @@ namespace LinqAmazonProvider
         /// Type of the page.
         /// </param>
         /// <returns></returns>
-        private int CalcultePagesLimits(Dictionary<string, string> queryParameters, PageLimits pageType)
+        private int CalculatePagesLimits(Dictionary<string, string> queryParameters, PageLimits pageType)
         {
             // With Count only page 1 is fetched, so both limits are 1 and Skip/Take do not affect
             // paging.
@@ -108,12 +108,12 @@ namespace LinqAmazonProvider
                         int skipCount = int.Parse(queryParameters["Skip"], CultureInfo.InvariantCulture);
                         // Pages are one-based and hold ten items, so Skip=25 starts at page 1 +
                         // floor(25/10) = 3.
-                        result += Convert.ToInt32(Math.Floor(Convert.ToDouble(skipCount) / itemsPerPage),
+                        result += Convert.ToInt32(Math.Floor(skipCount / itemsPerPage),
                                                   CultureInfo.InvariantCulture);
                         // Skip is rewritten in place to the offset inside the first fetched page,
                         // e.g. 25 becomes 5, which the result parser later applies to the joined
                         // pages.
-                        queryParameters["Skip"] = (skipCount % 10).ToString(CultureInfo.InvariantCulture);
+                        queryParameters["Skip"] = (skipCount % itemsPerPage).ToString(CultureInfo.InvariantCulture);
                     }
                 }
                 else if (pageType == PageLimits.FINAL_PAGE)
@@ -204,8 +204,8 @@ namespace LinqAmazonProvider
             // The result list, page limits and flags belong to this instance; each call resets
             // them.
             ListResult = new List<string>();
-            startPage = CalcultePagesLimits(parameters, PageLimits.START_PAGE);
-            finalPage = CalcultePagesLimits(parameters, PageLimits.FINAL_PAGE);
+            startPage = CalculatePagesLimits(parameters, PageLimits.START_PAGE);
+            finalPage = CalculatePagesLimits(parameters, PageLimits.FINAL_PAGE);
             firstResult = true;
             requestError = null;
 

@@ -25,12 +25,10 @@ namespace LinqAmazonProvider
         /// <returns></returns>
         public static CollectionOfAmazonBook ParseXmlQueryResult(string xmlResult)
         {
-            CollectionOfAmazonBook result = null;
             // The whole reply must fit the CollectionOfAmazonBook mapping, or Deserialize throws.
             XmlReader reader = XmlReader.Create(new StringReader(xmlResult));
             XmlSerializer serializer = new XmlSerializer(typeof(CollectionOfAmazonBook));
-            result = (CollectionOfAmazonBook) serializer.Deserialize(reader);
-            return result;
+            return (CollectionOfAmazonBook) serializer.Deserialize(reader);
         }
 
         /// <summary>
@@ -51,8 +49,8 @@ namespace LinqAmazonProvider
         /// <summary>
         /// Parses the query result and generates a Collection o Amazon books.
         /// </summary>
-        /// <param name="serializedObj">
-        /// The serialized object to parse.
+        /// <param name="pages">
+        /// The XML pages to parse.
         /// </param>
         /// <param name="parameters">
         /// The dictionary with query parameters like select, top, skip.
@@ -61,7 +59,7 @@ namespace LinqAmazonProvider
         /// The total count, a single book, a list of books or a list of selected values,
         /// depending on the query method.
         /// </returns>
-        public static object GetQueryResult(ICollection<string> serializedObj, Dictionary<string,string> parameters)
+        public static object GetQueryResult(ICollection<string> pages, Dictionary<string,string> parameters)
         {
             object result = null;
             // After the loop this holds only the last parsed page, which the Count case reads.
@@ -72,7 +70,7 @@ namespace LinqAmazonProvider
             // KeyNotFoundException is thrown.
             string methodQuery = parameters["Method"];
             
-            foreach (string xmlResult in serializedObj)
+            foreach (string xmlResult in pages)
             {
                 currentCollection = ParseXmlQueryResult(xmlResult);
                 // Language is set before RetrieveBooks, so the books are built with it.
@@ -117,10 +115,10 @@ namespace LinqAmazonProvider
                     {
                         // Last applies the same Skip/Take window as a plain list and takes its
                         // final element, so a window that starts past the end gives null.
-                        List<Book> currentCollT = (List<Book>) GetResultCollection(currentResult, parameters);
-                        if (currentCollT.Count > 0)
+                        List<Book> windowedBooks = (List<Book>) GetResultCollection(currentResult, parameters);
+                        if (windowedBooks.Count > 0)
                         {
-                            result = currentCollT[currentCollT.Count - 1];
+                            result = windowedBooks[windowedBooks.Count - 1];
                         }
                         else
                         {
@@ -173,7 +171,7 @@ namespace LinqAmazonProvider
                     {
                         // Take is capped at what remains after skip: 12 books, skip 5, take 10
                         // gives GetRange(5, 7).
-                        int count = Convert.ToInt32(Math.Min(currentResult.Count - skip, int.Parse(parameters["Take"], CultureInfo.InvariantCulture)), CultureInfo.InvariantCulture);
+                        int count = Math.Min(currentResult.Count - skip, int.Parse(parameters["Take"], CultureInfo.InvariantCulture));
                         result = currentResult.GetRange(skip, count);
                     }
                     else
@@ -184,7 +182,7 @@ namespace LinqAmazonProvider
             }
             else if (parameters.ContainsKey("Take"))
             {
-                int count = Convert.ToInt32(Math.Min(currentResult.Count, int.Parse(parameters["Take"], CultureInfo.InvariantCulture)), CultureInfo.InvariantCulture);
+                int count = Math.Min(currentResult.Count, int.Parse(parameters["Take"], CultureInfo.InvariantCulture));
                 result = currentResult.GetRange(0, count);
             }
             else
@@ -267,8 +265,7 @@ namespace LinqAmazonProvider
                     selectResult = currentResult.Select(book => book.Condition).ToList();
                     break;
                 case "Category":
-                    var selectResultT = currentResult.Select(book => book.Category).ToList();
-                    selectResult = selectResultT;
+                    selectResult = currentResult.Select(book => book.Category).ToList();
                     break;
             }
             return selectResult;

@@ -344,7 +344,6 @@ namespace LINQAmazonProvider
         Expression.Lambda(memberExpression);
 
             Delegate fn = lambda.Compile();
-            object t=  fn.DynamicInvoke(null);
 if (memberExpression == null)
     throw new ArgumentNullException("memberExpression");
 

@@ -46,7 +46,7 @@ namespace LINQAmazonProvider
     /// Expects "Method" and "Language" keys in parameters; a missing one throws
     /// KeyNotFoundException. Any later failure, such as an unreadable page, reaches the caller.
     /// </summary>
-    public static object GetQueryResult( List<string> serializedObj, Dictionary<string, string> parameters )
+    public static object GetQueryResult( List<string> pages, Dictionary<string, string> parameters )
     {
       object result = null;
 
@@ -56,7 +56,7 @@ namespace LINQAmazonProvider
       string method = parameters[ "Method" ];
       try
       {
-        foreach( string page in serializedObj )
+        foreach( string page in pages )
         {
           books = ParseXmlQueryResult( page );
           books.Language = parameters["Language"];
@@ -149,7 +149,7 @@ namespace LINQAmazonProvider
           {
             // Take is capped at the remaining count so GetRange stays within bounds; a negative
             // Take makes GetRange throw.
-            int take = Convert.ToInt32( Math.Min( currentResult.Count - skip, int.Parse( parameters[ "Take" ] ) ) );
+            int take = Math.Min( currentResult.Count - skip, int.Parse( parameters[ "Take" ] ) );
             result = currentResult.GetRange( skip, take );
           }
           else
@@ -158,7 +158,7 @@ namespace LINQAmazonProvider
       }
       else if ( parameters.ContainsKey( "Take" ) )
       {
-        int take = Convert.ToInt32( Math.Min( currentResult.Count, int.Parse( parameters[ "Take" ] ) ) );
+        int take = Math.Min( currentResult.Count, int.Parse( parameters[ "Take" ] ) );
         result = currentResult.GetRange( 0, take );
       }
       else

@@ -27,30 +27,29 @@ namespace SerchEngine
         {
             XmlToParse = xml;
             // Keys must be lower case because element names are lowered before lookup. The
-            // ordinals are passed to AssignProperty, so each one must match the matching entry in
-            // Item.ItemProperties.
+            // numbers, passed to AssignProperty, are those of Item.ItemProperties.
             DicProperties = new Dictionary<string, int>();
-            DicProperties.Add("asin", 0);
-            DicProperties.Add("detailpageurl", 1);
-            DicProperties.Add("salesrank", 2);
-            DicProperties.Add("smallimage", 3);
-            DicProperties.Add("mediumimage", 4);
-            DicProperties.Add("largeimage", 5);
-            DicProperties.Add("manufacturer", 6);
-            DicProperties.Add("listprice", 8);
-            DicProperties.Add("packagedimensions", 9);
-            DicProperties.Add("label", 10);
-            DicProperties.Add("studio", 11);
-            DicProperties.Add("binding", 12);
-            DicProperties.Add("ean", 13);
-            DicProperties.Add("author", 14);
-            DicProperties.Add("isbn", 15);
-            DicProperties.Add("publicationdate", 16);
-            DicProperties.Add("publisher", 17);
-            DicProperties.Add("releasedate", 18);
-            // Title is added last but keeps ordinal 7; the numbers matter, not the order in which
+            DicProperties.Add("asin", (int)Item.ItemProperties.ASIN);
+            DicProperties.Add("detailpageurl", (int)Item.ItemProperties.DETAILPAGEURL);
+            DicProperties.Add("salesrank", (int)Item.ItemProperties.SALESRANK);
+            DicProperties.Add("smallimage", (int)Item.ItemProperties.SMALLIMAGE);
+            DicProperties.Add("mediumimage", (int)Item.ItemProperties.MEDIUMIMAGE);
+            DicProperties.Add("largeimage", (int)Item.ItemProperties.LARGEIMAGE);
+            DicProperties.Add("manufacturer", (int)Item.ItemProperties.MANUFACTURER);
+            DicProperties.Add("listprice", (int)Item.ItemProperties.LISTPRICE);
+            DicProperties.Add("packagedimensions", (int)Item.ItemProperties.PACKAGEDIMENSIONS);
+            DicProperties.Add("label", (int)Item.ItemProperties.LABEL);
+            DicProperties.Add("studio", (int)Item.ItemProperties.STUDIO);
+            DicProperties.Add("binding", (int)Item.ItemProperties.BINDING);
+            DicProperties.Add("ean", (int)Item.ItemProperties.EAN);
+            DicProperties.Add("author", (int)Item.ItemProperties.AUTHOR);
+            DicProperties.Add("isbn", (int)Item.ItemProperties.ISBN);
+            DicProperties.Add("publicationdate", (int)Item.ItemProperties.PUBLICATIONDATE);
+            DicProperties.Add("publisher", (int)Item.ItemProperties.PUBLISHER);
+            DicProperties.Add("releasedate", (int)Item.ItemProperties.RELEASEDATE);
+            // Title is added last but keeps its number; the numbers matter, not the order in which
             // keys are added.
-            DicProperties.Add("title", 7);
+            DicProperties.Add("title", (int)Item.ItemProperties.TITLE);
         }
 
         public List<Item> Parse()
@@ -67,9 +66,6 @@ namespace SerchEngine
              // Load the xml reader based in our XML content
             XmlReader xmlReader = XmlReader.Create(new StringReader(XmlToParse));
             
-            // Read has not been called yet, so the reader sits on no element at this point.
-            string url = xmlReader.GetAttribute("URL");
-
             //do the data parsing as needed
             while (xmlReader.Read())
             {
