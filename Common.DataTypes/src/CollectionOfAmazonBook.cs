@@ -73,7 +73,6 @@ namespace Common.DataTypes
             book.EuropeanArticleNumber = amazonBook.Attributes.EuropeanArticleNumber;
             book.Isbn = amazonBook.Attributes.Isbn;
             book.Label = amazonBook.Attributes.Label;
-            string image;
             // A missing small or large image leaves that property unset, but a missing medium
             // image always gets a placeholder path.
             if (amazonBook.SmallImage != null)
@@ -84,22 +83,20 @@ namespace Common.DataTypes
             {
                 //If the Book's image is not available
                 if (Language.Equals("espaniol"))
-                    image = "images/noImgEsp.jpg";
+                    book.MediumImage = "images/noImgEsp.jpg";
                 else
-                    image = "images/noImgIng.jpg";
-                book.MediumImage = image;
+                    book.MediumImage = "images/noImgIng.jpg";
             }
             if (amazonBook.LargeImage != null)
                 book.LargeImage = amazonBook.LargeImage.Url;
 
-            ListPrice alp = amazonBook.Attributes.ListPrice;
-            if (alp != null)
+            ListPrice amazonListPrice = amazonBook.Attributes.ListPrice;
+            if (amazonListPrice != null)
             {
                 // Amount is parsed as a whole number with the invariant culture, so the parse does
                 // not depend on the server locale. A decimal or empty Amount makes int.Parse throw
                 // and aborts the whole conversion.
-                ListPriceData lp = new ListPriceData(int.Parse(alp.Amount, CultureInfo.InvariantCulture), alp.FormattedPrice, alp.CurrencyCode);
-                book.ListPrice = lp;
+                book.ListPrice = new ListPriceData(int.Parse(amazonListPrice.Amount, CultureInfo.InvariantCulture), amazonListPrice.FormattedPrice, amazonListPrice.CurrencyCode);
             }
 
             if (amazonBook.OfferSummary != null)
@@ -110,26 +107,22 @@ namespace Common.DataTypes
                 if (amazonBook.OfferSummary.LowestCollectiblePrice != null)
                 {
                     ListPrice localListPrice = amazonBook.OfferSummary.LowestCollectiblePrice;
-                    ListPriceData temp = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
-                    offerSummaryData.LowestCollectiblePrice = temp;
+                    offerSummaryData.LowestCollectiblePrice = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
                 }
                 if (amazonBook.OfferSummary.LowestNewPrice != null)
                 {
                     ListPrice localListPrice = amazonBook.OfferSummary.LowestNewPrice;
-                    ListPriceData temp = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
-                    offerSummaryData.LowestNewPrice = temp;
+                    offerSummaryData.LowestNewPrice = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
                 }
                 if (amazonBook.OfferSummary.LowestRefurbishedPrice != null)
                 {
                     ListPrice localListPrice = amazonBook.OfferSummary.LowestRefurbishedPrice;
-                    ListPriceData temp = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
-                    offerSummaryData.LowestRefurbishedPrice = temp;
+                    offerSummaryData.LowestRefurbishedPrice = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
                 }
                 if (amazonBook.OfferSummary.LowestUsedPrice != null)
                 {
                     ListPrice localListPrice = amazonBook.OfferSummary.LowestUsedPrice;
-                    ListPriceData temp = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
-                    offerSummaryData.LowestUsedPrice = temp;
+                    offerSummaryData.LowestUsedPrice = new ListPriceData(int.Parse(localListPrice.Amount, CultureInfo.InvariantCulture), localListPrice.FormattedPrice, localListPrice.CurrencyCode);
                 }
                 offerSummaryData.TotalCollectible = amazonBook.OfferSummary.TotalCollectible;
                 offerSummaryData.TotalNew = amazonBook.OfferSummary.TotalNew;
