@@ -89,7 +89,7 @@ namespace LinqToAmazonSilverlightUI
             {
                 if (this.cmbFilCategory.SelectedIndex == -1)
                 {
-                    return 0;
+                    return DTSearchCriteria.Nothing;
                 }
                 else
                 {
@@ -140,23 +140,23 @@ namespace LinqToAmazonSilverlightUI
             get
             {
                 // none - ascending price - descending price - publication - title
-                int target = 0;
+                int target = DTSearchCriteria.Nothing;
                 // Result codes: 0 none, 1 price ascending, 2 price descending, 3 publication, 4
                 // title. Item 0 is the price item, and its direction comes from the Tag of the
                 // order button beside it, "asc" or "desc".
                 switch (this.cmbSortFirst.SelectedIndex)
                 {
                     case -1:
-                        target = 0;
+                        target = DTSearchCriteria.Nothing;
                         break;
                     case 0:
-                        target = (this.hlkSortOrderF.Tag.ToString() == "asc" ? 1 : 2);
+                        target = (this.hlkSortOrderF.Tag.ToString() == "asc" ? DTSearchCriteria.Ascending : DTSearchCriteria.Descending);
                         break;
                     case 1:
-                        target = 3;
+                        target = DTSearchCriteria.PubDate;
                         break;
                     case 2:
-                        target = 4;
+                        target = DTSearchCriteria.Tit;
                         break;
                 }
                 return target;
@@ -168,22 +168,22 @@ namespace LinqToAmazonSilverlightUI
             get
             {
                 // none - ascending price - descending price - publication - title
-                int target = 0;
+                int target = DTSearchCriteria.Nothing;
                 // This uses the same codes as GetSortFirst, with the direction taken from
                 // hlkSortOrderS.
                 switch (this.cmbSortSecond.SelectedIndex)
                 {
                     case -1:
-                        target = 0;
+                        target = DTSearchCriteria.Nothing;
                         break;
                     case 0:
-                        target = (this.hlkSortOrderS.Tag.ToString() == "asc" ? 1 : 2);
+                        target = (this.hlkSortOrderS.Tag.ToString() == "asc" ? DTSearchCriteria.Ascending : DTSearchCriteria.Descending);
                         break;
                     case 1:
-                        target = 3;
+                        target = DTSearchCriteria.PubDate;
                         break;
                     case 2:
-                        target = 4;
+                        target = DTSearchCriteria.Tit;
                         break;
                 }
                 return target;
@@ -195,22 +195,22 @@ namespace LinqToAmazonSilverlightUI
             get
             {
                 // none - ascending price - descending price - publication - title
-                int target = 0;
+                int target = DTSearchCriteria.Nothing;
                 // This uses the same codes as GetSortFirst, with the direction taken from
                 // hlkSortOrderT.
                 switch (this.cmbSortThird.SelectedIndex)
                 {
                     case -1:
-                        target = 0;
+                        target = DTSearchCriteria.Nothing;
                         break;
                     case 0:
-                        target = (this.hlkSortOrderT.Tag.ToString() == "asc" ? 1 : 2);
+                        target = (this.hlkSortOrderT.Tag.ToString() == "asc" ? DTSearchCriteria.Ascending : DTSearchCriteria.Descending);
                         break;
                     case 1:
-                        target = 3;
+                        target = DTSearchCriteria.PubDate;
                         break;
                     case 2:
-                        target = 4;
+                        target = DTSearchCriteria.Tit;
                         break;
                 }
                 return target;
@@ -337,8 +337,8 @@ namespace LinqToAmazonSilverlightUI
             // The second and third selections are saved before any change is made. Each reset of
             // the first box fires cmbSort_SelectionChanged, which can clear them or flip the price
             // direction on the visible order button.
-            int s = cmbSortSecond.SelectedIndex;
-            int t = cmbSortThird.SelectedIndex;
+            int secondIndex = cmbSortSecond.SelectedIndex;
+            int thirdIndex = cmbSortThird.SelectedIndex;
 
             ((ComboBoxItem)this.cmbSortFirst.Items[0]).Content = textL.GetText(Field.AdvancedSortListPrice);
             ((ComboBoxItem)this.cmbSortFirst.Items[1]).Content = textL.GetText(Field.AdvancedSortPublication);
@@ -353,11 +353,11 @@ namespace LinqToAmazonSilverlightUI
             ((ComboBoxItem)this.cmbSortSecond.Items[2]).Content = textL.GetText(Field.AdvancedSortTitle);
             // This puts the saved index back. No -1 step comes first, so the box is redrawn only
             // if the handler cleared it in the meantime.
-            this.cmbSortSecond.SelectedIndex = s;
+            this.cmbSortSecond.SelectedIndex = secondIndex;
             ((ComboBoxItem)this.cmbSortThird.Items[0]).Content = textL.GetText(Field.AdvancedSortListPrice);
             ((ComboBoxItem)this.cmbSortThird.Items[1]).Content = textL.GetText(Field.AdvancedSortPublication);
             ((ComboBoxItem)this.cmbSortThird.Items[2]).Content = textL.GetText(Field.AdvancedSortTitle);
-            this.cmbSortThird.SelectedIndex = t;        
+            this.cmbSortThird.SelectedIndex = thirdIndex;        
 
             //Tooltip for the button- images
             this.imgSortOrderF.Tag = textL.GetText(Field.AdvancedSortPriceAscending);

@@ -28,7 +28,7 @@ namespace SilverlightApplication1
         List<Book> lstQueryResult = new List<Book>();
 
         private Dispatcher _mainDispatcher;
-        bool blnAvanced;
+        bool blnAdvanced;
         SilverlightApplication1.DataTypes.DTSearchCriteria advanced;
         bool showItemInfo = false;
         int language;
@@ -40,11 +40,11 @@ namespace SilverlightApplication1
         int totalItems;
         String searchKeyword;
         
-        SilverlightApplication1.DataTypes.DTSearchCriteria c;
+        SilverlightApplication1.DataTypes.DTSearchCriteria searchCriteria;
         public DataTypes.DTSearchCriteria SearchCriteria
         {
-            get { return c; }
-            set { c = value; }
+            get { return searchCriteria; }
+            set { searchCriteria = value; }
         }
        
 
@@ -57,20 +57,20 @@ namespace SilverlightApplication1
             // constructor returns.
             _mainDispatcher = this.Dispatcher;
 
-            blnAvanced = true;
+            blnAdvanced = true;
             advanced = new DataTypes.DTSearchCriteria();
             passwordAmazon = "";
             passwordChanged = false;
 
             // Must be set before SetLanguage, which applies the chosen language to the page.
-            language = 1;
+            language = (int)TextLanguage.languages.english;
             SetLanguage();    
        
             txtQuery.TabIndex = 0;
             icMoreInfoPopUp.Visibility = Visibility.Collapsed;
             SignInPopUp.Visibility = Visibility.Visible;
 
-            PopPup();
+            PopUp();
             this.Show();
            
         }

@@ -25,7 +25,7 @@ namespace SilverlightApplication1
 
         }
 
-        public void PopPup()
+        public void PopUp()
         {
             //set the pop up
             Application.Current.Host.Content.Resized += new EventHandler(Content_Resized);

@@ -109,7 +109,7 @@ namespace SilverlightApplication1
                 // A category with no Tag means no category filter, which is stored as 0.
                 if (uctrlAdvSearch.txtFilCategory.Tag == null)
                 {
-                    advanced.category = 0;
+                    advanced.category = DTSearchCriteria.NOTHING;
                 }
                 else
                 {
@@ -150,8 +150,8 @@ namespace SilverlightApplication1
                 advanced.keywords = uctrlAdvSearch.txtFilKeyword.Text;
 
                 int value;
-                // A Tag of 0 means no sort is chosen. 1 maps to 1 (ascending) or 2 (descending)
-                // according to rbtnPOrderAsc, 2 maps to 3, and any other value maps to 4.
+                // A Tag of 0 means no sort is chosen. 1 maps to LST_PRICE_ASC or LST_PRICE_DSC
+                // according to rbtnPOrderAsc, 2 maps to PUB_DATE, and any other value maps to TITLE.
                 int.TryParse(uctrlAdvSearch.txtSortFirst.Tag.ToString(), out value);
                 advanced.sortBy.isSortConditionSelected = (value == 0 ? false : true);
 
@@ -161,20 +161,20 @@ namespace SilverlightApplication1
                     {
                         if (uctrlAdvSearch.rbtnPOrderAsc.IsChecked.Value)
                         {
-                            advanced.sortBy.firstSortCondition = 1;
+                            advanced.sortBy.firstSortCondition = DTSearchCriteria.LST_PRICE_ASC;
                         }
                         else
                         {
-                            advanced.sortBy.firstSortCondition = 2;
+                            advanced.sortBy.firstSortCondition = DTSearchCriteria.LST_PRICE_DSC;
                         }
                     }
                     else if (value == 2)
                     {
-                        advanced.sortBy.firstSortCondition = 3;
+                        advanced.sortBy.firstSortCondition = DTSearchCriteria.PUB_DATE;
                     }
                     else
                     {
-                        advanced.sortBy.firstSortCondition = 4;
+                        advanced.sortBy.firstSortCondition = DTSearchCriteria.TITLE;
                     }
 
                     // The second and third sort keys are only read when a first sort key is
@@ -188,20 +188,20 @@ namespace SilverlightApplication1
                         {
                             if (uctrlAdvSearch.rbtnPOrderAsc.IsChecked.Value)
                             {
-                                advanced.sortBy.secondSortCondition = 1;
+                                advanced.sortBy.secondSortCondition = DTSearchCriteria.LST_PRICE_ASC;
                             }
                             else
                             {
-                                advanced.sortBy.secondSortCondition = 2;
+                                advanced.sortBy.secondSortCondition = DTSearchCriteria.LST_PRICE_DSC;
                             }
                         }
                         else if (value == 2)
                         {
-                            advanced.sortBy.secondSortCondition = 3;
+                            advanced.sortBy.secondSortCondition = DTSearchCriteria.PUB_DATE;
                         }
                         else
                         {
-                            advanced.sortBy.secondSortCondition = 4;
+                            advanced.sortBy.secondSortCondition = DTSearchCriteria.TITLE;
                         }
                     }
 
@@ -214,20 +214,20 @@ namespace SilverlightApplication1
                         {
                             if (uctrlAdvSearch.rbtnPOrderAsc.IsChecked.Value)
                             {
-                                advanced.sortBy.thirdSortCondition = 1;
+                                advanced.sortBy.thirdSortCondition = DTSearchCriteria.LST_PRICE_ASC;
                             }
                             else
                             {
-                                advanced.sortBy.thirdSortCondition = 2;
+                                advanced.sortBy.thirdSortCondition = DTSearchCriteria.LST_PRICE_DSC;
                             }
                         }
                         else if (value == 2)
                         {
-                            advanced.sortBy.thirdSortCondition = 3;
+                            advanced.sortBy.thirdSortCondition = DTSearchCriteria.PUB_DATE;
                         }
                         else
                         {
-                            advanced.sortBy.thirdSortCondition = 4;
+                            advanced.sortBy.thirdSortCondition = DTSearchCriteria.TITLE;
                         }
                     }
                 }
@@ -281,7 +281,7 @@ namespace SilverlightApplication1
             {
                 this.SignInPopUp.Visibility = Visibility.Collapsed;
                 this.icMoreInfoPopUp.Visibility = Visibility.Visible;
-                PopPup();
+                PopUp();
                 Show();
                 showItemInfo = false;
             }
@@ -351,7 +351,7 @@ namespace SilverlightApplication1
                 //Normal search
                 if (lstResult.Items.Count > 0)
                 {
-                    InformationVisbility(true);
+                    InformationVisibility(true);
                 }
 
                 uctrlAdvSearch.Visibility = Visibility.Collapsed;
@@ -362,7 +362,7 @@ namespace SilverlightApplication1
             }
             else
             {
-                InformationVisbility(false);
+                InformationVisibility(false);
 
                 // Opening from the link shows the filter panel. Any other sender is treated as a
                 // Button, and only btnConfirm saves the options and searches.
@@ -397,12 +397,12 @@ namespace SilverlightApplication1
                 }
             }
 
-            // blnAvanced flips on every call, including when validation fails and nothing else
+            // blnAdvanced flips on every call, including when validation fails and nothing else
             // changes.
-            blnAvanced = !blnAvanced;
+            blnAdvanced = !blnAdvanced;
         }
 
-        private void InformationVisbility(bool visible)
+        private void InformationVisibility(bool visible)
         {
             if (visible)
             {
@@ -467,7 +467,7 @@ namespace SilverlightApplication1
         {
             icMoreInfoPopUp.Visibility = Visibility.Collapsed;
             SignInPopUp.Visibility = Visibility.Visible;
-            PopPup();
+            PopUp();
             Show();
         }
 
@@ -494,12 +494,10 @@ namespace SilverlightApplication1
             
             // The condition is stored as the word that loadOptions and the search read: the first
             // checked box in the order Used, Collectible, Refurbished, or New when none is.
-            string cond = (chkUsed.IsChecked.Value) ? DTSearchCriteria.COND_USED
-                        : (chkCollectible.IsChecked.Value) ? DTSearchCriteria.COND_COLLECTIBLE
-                        : (chkRefurbished.IsChecked.Value) ? DTSearchCriteria.COND_REFURBISHED
-                        : DTSearchCriteria.COND_NEW;
-            
-            advanced.condition = cond;
+            advanced.condition = (chkUsed.IsChecked.Value) ? DTSearchCriteria.COND_USED
+                               : (chkCollectible.IsChecked.Value) ? DTSearchCriteria.COND_COLLECTIBLE
+                               : (chkRefurbished.IsChecked.Value) ? DTSearchCriteria.COND_REFURBISHED
+                               : DTSearchCriteria.COND_NEW;
             advanced.keywords = txtKeyword.Text.Trim();
             // These int.Parse calls rely on ValidarDatos having accepted only digits first. A
             // digits-only value too large for int would still throw here.
